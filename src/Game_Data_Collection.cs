@@ -10,24 +10,26 @@ public abstract class Game_Data_Collection<U>
 	{
 	}
 
-	/// <summary>
-	/// Readers are closed only after successful deserialization; an exception leaves them unclosed.
-	/// </summary>
 	public static T Load<T>(TextAsset asset) where T : class
 	{
 		XmlSerializer serializer = new XmlSerializer(typeof(T));
 		
 		StringReader reader = new StringReader(asset.ToString());
 		XmlTextReader contentReader = new XmlTextReader(reader);
-		// Null resolver keeps external entities and DTDs from being fetched while parsing.
-		contentReader.XmlResolver = null;
-		
-		T obj = (T)serializer.Deserialize(contentReader);
-		
-		contentReader.Close();
-		reader.Close();
-		
-		return obj;
+		try
+		{
+			// Null resolver keeps external entities and DTDs from being fetched while parsing.
+			contentReader.XmlResolver = null;
+			
+			T obj = (T)serializer.Deserialize(contentReader);
+			
+			return obj;
+		}
+		finally
+		{
+			contentReader.Close();
+			reader.Close();
+		}
 	}
 	
 	public abstract List<U> Collection

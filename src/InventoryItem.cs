@@ -9,3 +9,11 @@ public delegate void ItemEventHandler(InventoryItem item);
 public interface iGameEventLister {
 	void OnEvent(GameEventArgs args);
 }
+
+public class InventoryItem
+{
+}
+
+public class GameEventArgs
+{
+}

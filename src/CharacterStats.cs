@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class CharacterStats : MonoBehaviour
+{
+	public event CombatEventHandler OnAdjustCritGrazeMiss;
+
+	public void AdjustCritGrazeMiss(CombatEventArgs args)
+	{
+		OnAdjustCritGrazeMiss?.Invoke(gameObject, args);
+	}
+}
