@@ -4,13 +4,13 @@ using System;
 using UnityEngine;
 
 GameObject attacker = new GameObject();
-attacker.AddComponent<CharacterStats>();
+CharacterStats stats = attacker.AddComponent<CharacterStats>();
 attacker.AddComponent<BloodySlaughter>().DisplayName = "Bloody Slaughter";
 GameObject victim = new GameObject();
 victim.AddComponent<Health>().StaminaPercentage = float.Parse(args[0]);
 CombatEventArgs attack = new CombatEventArgs { Victim = victim };
 attack.Damage = Game_Data_Collection<DamageInfo>.Load<DamageInfo>(new TextAsset { text = Console.In.ReadToEnd() });
-attacker.GetComponent<CharacterStats>().AdjustCritGrazeMiss(attack);
+stats.AdjustCritGrazeMiss(attack);
 foreach (string effect in attack.Damage.AttackEffects)
 {
 	Console.WriteLine(effect);
